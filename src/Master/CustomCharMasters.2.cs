@@ -1,0 +1,5 @@
+using Wrench_DataContract.Utilities;
+
+namespace Wrench_DataContract.Master
+{
+}
