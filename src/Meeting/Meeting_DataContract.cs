@@ -198,4 +198,34 @@ namespace Wrench_DataContract.Meeting
 		
 		public List<Minute> minutes { get; set; }
 	}	
+
+	public class Meeting : ProcessRequest
+	{
+		public int? MEETING_ID { get; set; }
+		
+		public List<MeetingUser> meetingUsers { get; set; }
+		
+		public List<MeetingExternalUser> meetingExternalUsers { get; set; }
+		
+		public List<MeetingAgenda> meetingAgendas { get; set; }
+	}
+	
+	public class Minute : IOperation
+	{
+		[IsMandatory(null)]
+		public int? OPERATION_ID { get; set; }
+		
+		public int? MINUTES_ID { get; set; }
+		
+		public List<MinuteEscalation> minuteEscalations { get; set; }
+	}
+	
+	public class OutputMinutes : ProcessRequest
+	{
+		public int MINUTES_ID { get; set; }
+	}
+	
+	public class MeetingMailHeader : Mail.MailHeader
+	{
+	}
 }

@@ -100,7 +100,7 @@ namespace Wrench_DataContract.Utilities
         /// Constructor for IsMandatory
         /// </summary>
         /// <param name="operations">Specify list of Operations which are validated</param>
-        public IsMandatory(int[] operations = null) : base("Property is Mandatory.")
+        public IsMandatory(params int[] operations) : base("Property is Mandatory.")
         {
             if (operations != null)
             { iOperations = operations; }

@@ -113,7 +113,7 @@ namespace Wrench_DataContract.WorkBreakdownStructure
         /// <value>
         /// The old value.
         /// </value>
-        public Object OldValue { get; set; }
+        public object OldValue { get; set; }
 
         /// <summary>
         /// Gets or sets the new value.
@@ -121,7 +121,7 @@ namespace Wrench_DataContract.WorkBreakdownStructure
         /// <value>
         /// The new value.
         /// </value>
-        public Object NewValue { get; set; }
+        public object NewValue { get; set; }
 
         /// <summary>
         /// Gets or sets the task id.

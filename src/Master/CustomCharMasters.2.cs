@@ -1,5 +1,0 @@
-using Wrench_DataContract.Utilities;
-
-namespace Wrench_DataContract.Master
-{
-}

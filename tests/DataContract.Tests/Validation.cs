@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using Wrench_DataContract.Utilities;
+
+namespace DataContract.Tests
+{
+    /// <summary>
+    /// Runs the validator as the hosting service does.
+    /// </summary>
+    internal static class Validation
+    {
+        public static bool Run(object request, out List<ValidationResult> results)
+        {
+            results = new List<ValidationResult>();
+            return new InputDataValidator().TryValidateObject(request, results);
+        }
+
+        public static string[] Members(List<ValidationResult> results)
+        {
+            return results.SelectMany(r => r.MemberNames).OrderBy(m => m, StringComparer.Ordinal).ToArray();
+        }
+    }
+}
