@@ -9,15 +9,6 @@ namespace DataContract.Tests
 {
     public class InputDataValidatorTests
     {
-        private static SnagListRequest SnagRequest(SnagHeader header)
-        {
-            return new SnagListRequest
-            {
-                Token = "token",
-                snagLists = new List<Snaglist> { new Snaglist { PROCESS_ID = 1, snagHeader = header } }
-            };
-        }
-
         [Fact]
         public void RequestGraphIsValidatedWithPathsAndDisplayNames()
         {
@@ -27,13 +18,13 @@ namespace DataContract.Tests
             Assert.Equal("Property 'Token' is Mandatory.", token.ErrorMessage);
 
             SnagHeader header = new SnagHeader { OPERATION_ID = 0, SNAG_REF_NO = "SN-1", SNAG_DESCRIPTION = "Cracked tile", ORIGIN_ID = 3, ORD_AREA_ID = 4 };
-            Assert.False(Validation.Run(SnagRequest(header), out results));
+            Assert.False(Validation.Run(Validation.SnagRequest(header), out results));
             ValidationResult nested = Assert.Single(results);
             Assert.Equal(new[] { "snagLists.snagHeader.ORDER_ID" }, nested.MemberNames);
             Assert.Equal("Property 'Project ID' is Mandatory.", nested.ErrorMessage);
 
             header.ORDER_ID = 7;
-            Assert.True(Validation.Run(SnagRequest(header), out results));
+            Assert.True(Validation.Run(Validation.SnagRequest(header), out results));
             Assert.Empty(results);
         }
 

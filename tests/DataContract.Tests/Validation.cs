@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using Wrench_DataContract.DefectManagement;
 using Wrench_DataContract.Utilities;
 
 namespace DataContract.Tests
@@ -20,6 +21,15 @@ namespace DataContract.Tests
         public static string[] Members(List<ValidationResult> results)
         {
             return results.SelectMany(r => r.MemberNames).OrderBy(m => m, StringComparer.Ordinal).ToArray();
+        }
+
+        public static SnagListRequest SnagRequest(SnagHeader header)
+        {
+            return new SnagListRequest
+            {
+                Token = "token",
+                snagLists = new List<Snaglist> { new Snaglist { PROCESS_ID = 1, snagHeader = header } }
+            };
         }
     }
 }
