@@ -18,7 +18,7 @@ namespace Wrench_DataContract
             /// </summary>
             [IsMandatory]
             public int? OPERATION_ID { get; set; }
-            [IsMandatory(new int[] { 1, 2 })]
+            [IsMandatory(new int[] { 2, 3, 4 })]
             public int? MEETING_TYPE_ID { get; set; }
             [IsMandatory(new int[] { 0 })]
             public string MEETING_TYPE_NAME { get; set; }

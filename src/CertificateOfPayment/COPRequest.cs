@@ -63,6 +63,7 @@ namespace Wrench_DataContract.CertificateOfPayment
         /// <summary>
         /// Operation ID 3 - Required
         /// </summary>
+        [IsMandatory(3)]
         public int? OBJECT_ID { get; set; }
         [IsMandatory]
         public int? OBJECT_TYPE { get; set; }

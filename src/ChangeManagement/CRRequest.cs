@@ -175,6 +175,7 @@ namespace Wrench_DataContract.ChangeManagement
         /// <summary>
         /// Required when OPERATION_ID in (3)
         /// </summary>
+        [IsMandatory(3)]
         public int? OBJECT_ID { get; set; }
         public string FILE_URL { get; set; }
         public string FILE_NAME { get; set; }

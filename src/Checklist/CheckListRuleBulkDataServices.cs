@@ -107,7 +107,7 @@ namespace Wrench_DataContract.Checklist
             set { _SL_NO = value; }
         }
 
-        private List<ChecklistRuleCustomLovDetails> checklistRuleCustomLovDetails
+        public List<ChecklistRuleCustomLovDetails> checklistRuleCustomLovDetails
         {
             get { return _checklistRuleCustomLovDetails; }
             set { _checklistRuleCustomLovDetails = value; }

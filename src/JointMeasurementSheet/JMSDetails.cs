@@ -14,9 +14,9 @@ namespace Wrench_DataContract.JointMeasurementSheet
         [IsMandatory]
         public int? OPERATION_ID { get; set; }
         /// <summary>
-        /// Needed for every documented operation, since all but Insert act on an existing sheet.
+        /// Needed for every documented operation but Insert, since those act on an existing sheet.
         /// </summary>
-        [IsMandatory(new int[] { 1, 2, 3, 4 })]
+        [IsMandatory(new int[] { 2, 3, 4 })]
         public int? JMS_ID { get; set; }
         /// <summary>
         /// Marked only with the 0 marker, so it is needed on the same terms as the other 0-marked

@@ -67,7 +67,7 @@ namespace Wrench_DataContract.Utilities
 
     public class ValidateSQLQueryRequest : BaseRequest
     {
-        public int SQLQuery { get; set; }
+        public string SQLQuery { get; set; }
         public int QueryType { get; set; }
 
     }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Wrench_DataContract.DefectManagement;
+using Wrench_DataContract.JointMeasurementSheet;
 using Wrench_DataContract.Master;
 using Wrench_DataContract.RiskManagement;
 using Xunit;
@@ -30,6 +31,20 @@ namespace DataContract.Tests
 
             Assert.Equal(new[] { "RISK_CAUSE_ID", "RISK_ID" }, Failing(new RiskCauseAnalysis { OPERATION_ID = 0 }));
             Assert.Equal(new[] { "RISK_CAUSE_ANALYSIS_ID" }, Failing(new RiskCauseAnalysis { OPERATION_ID = 1, RISK_ID = 1, RISK_CAUSE_ID = 2 }));
+        }
+
+        /// <summary>
+        /// Sheets and meeting types number their operations from insert 1: only the later ones act
+        /// on an existing row and need its id.
+        /// </summary>
+        [Fact]
+        public void InsertFromOneNeedsNoIdWhileLaterOperationsDo()
+        {
+            Assert.True(Validation.Run(new JMS { PROCESS_ID = 1, jmsDetails = new JMSDetails { OPERATION_ID = 1 } }, out List<ValidationResult> results));
+            Assert.Equal(new[] { "jmsDetails.JMS_ID" }, Failing(new JMS { PROCESS_ID = 1, jmsDetails = new JMSDetails { OPERATION_ID = 2 } }));
+
+            Assert.True(Validation.Run(new MeetingType { PROCESS_ID = 1, OPERATION_ID = 1, MEETING_TYPE_NAME = "Site" }, out results));
+            Assert.Equal(new[] { "MEETING_TYPE_ID" }, Failing(new MeetingType { PROCESS_ID = 1, OPERATION_ID = 4 }));
         }
     }
 }
