@@ -1,99 +1,57 @@
-using System;
+using System.Collections.Generic;
 using Wrench_DataContract.Utilities;
-using System.ComponentModel.DataAnnotations;
-using System.Runtime.Serialization;
+using Wrench_DataContract.CustomProperties;
 
 namespace Wrench_DataContract.DefectManagement
 {
     /// <summary>
-    /// Non-conformance header. Like the other headers, but NCR_TYPE_ID is also required on insert.
+    /// Defines the <see cref="NCRList" />
     /// </summary>
-    public class NCRHeader : IOperation
+    public class NCRList:ProcessRequest
     {
-        [IsMandatory]
-        public int? OPERATION_ID { get; set; }
-
-        [IsMandatory(Constants.V_EDIT, Constants.V_DELETE)]
-        public int? NCR_ID { get; set; }
-
-        [IsMandatory(Constants.V_INSERT)]
-        public int? ORDER_ID { get; set; }
-
-        [IsMandatory(Constants.V_INSERT)]
-        public string NCR_REF_NO { get; set; }
-
-        [IsMandatory(Constants.V_INSERT)]
-        public string NCR_DESCRIPTION { get; set; }
-
-        public int? DEFECT_CATEGORY_ID { get; set; }
-
-        [IsMandatory(Constants.V_INSERT)]
-        public int? ORIGIN_ID { get; set; }
-
-        [IsMandatory(Constants.V_INSERT)]
-        public int? ORD_AREA_ID { get; set; }
-
-        public string NCR_LOCATION { get; set; }
-
-        public int? NCR_PRIORITY { get; set; }
-
-        public DateTime? CREATED_ON { get; set; }
-
-        public DateTime? TARGET_DATE { get; set; }
-
-        public string NCR_REMARKS { get; set; }
-
-        public int? SEVERITY { get; set; }
-
-        public int? NCR_STATUS { get; set; }
-
-        public int? APPROVER { get; set; }
-
-        public int? RECTIFICATION_STATUS { get; set; }
-
-        public string RECTIFICATION_REMARKS { get; set; }
+        /// <summary>
+        /// Gets or sets the nCRHeader
+        /// </summary>
+        public NCRHeader nCRHeader { get; set; }
 
         /// <summary>
-        /// Required on insert. This has no equivalent in the defect or issue headers.
+        /// Gets or sets the nCRResolveUsers
         /// </summary>
-        [IsMandatory(Constants.V_INSERT)]
-        public int? NCR_TYPE_ID { get; set; }
-
-        public int? SPECIALISATION_ID { get; set; }
-
-        public int? VENDOR_ID { get; set; }       
+        public List<NCRResolveUser> nCRResolveUsers { get; set; }
 
         /// <summary>
-        /// Never serialized, so only server-side code can set it.
+        /// Gets or sets the nCRNotificationUsers
         /// </summary>
-        [IgnoreDataMember]
-        public int? SKIP_EDIT_SECURITY { get; set; }
+        public List<NCRNotificationUser> nCRNotificationUsers { get; set; }
 
-        public string PENALTY { get; set; }
+        /// <summary>
+        /// Gets or sets the nCRClosureUsers
+        /// </summary>
+        public List<NCRClosureUser> nCRClosureUsers { get; set; }
 
-        public string ROOT_CAUSE { get; set; }
+        /// <summary>
+        /// Gets or sets the nCRImages
+        /// </summary>
+        public List<NCRImage> nCRImages { get; set; }
 
-        public double? COMPLIANCE_DURATION { get; set; }
+        /// <summary>
+        /// Gets or sets the nCRDocuments
+        /// </summary>
+        public List<NCRDocument> nCRDocuments { get; set; }
 
-        public byte? COMPLIANCE_DURATION_TYPE { get; set; }
+        /// <summary>
+        /// Gets or sets the nCRFiles
+        /// </summary>
+        public List<NCRFile> nCRFiles { get; set; }
 
-        public DateTime? ACTUAL_FINISH_DATE { get; set; }
+        /// <summary>
+        /// Gets or sets the nCRTasks
+        /// </summary>
+        public List<NCRTask> nCRTasks { get; set; }
 
-        public int? PARENT_TASK_ID { get; set; }
-
-    }
-
-    /// <summary>
-    /// User assigned to rectify a non-conformance. NCR_ID may be absent while the record is being
-    /// inserted.
-    /// </summary>
-    public class NCRResolveUser : IOperation
-    {
-        [IsMandatory]
-        public int? OPERATION_ID { get; set; }
-
-        public int? NCR_ID { get; set; }
-
-        public int? USER_ID { get; set; }
+        /// <summary>
+        /// Gets or sets the customProperty
+        /// </summary>
+        public List<CustomPropertyDetails> customProperty { get; set; }
     }
 }
