@@ -127,7 +127,7 @@ namespace Wrench_DataContract.Utilities
         {
             // Every failure is reported under the member's own name, so the recursive walk can
             // later prefix it with the parent property.
-            string[] ErMesg = { validationContext.MemberName };
+            string[] memberNames = { validationContext.MemberName };
             // With an operation list, the owning object must implement IOperation. If the cast
             // fails, the catch turns that into a validation error instead of throwing.
             if (iOperations != null && iOperations.Length > 0)
@@ -138,10 +138,10 @@ namespace Wrench_DataContract.Utilities
                     // required before an operation is chosen.
                     if (((IOperation)validationContext.ObjectInstance).OPERATION_ID != null)
                     {
-                        int enState = Convert.ToInt32(((IOperation)validationContext.ObjectInstance).OPERATION_ID);
+                        int operationId = ((IOperation)validationContext.ObjectInstance).OPERATION_ID.Value;
                         // The rule applies only to the listed operations. For example, with { 2 }
                         // and OPERATION_ID 3 the field may be empty.
-                        if (iOperations.Contains(enState))
+                        if (iOperations.Contains(operationId))
                         {
                             if (value != null && !String.IsNullOrEmpty(value.ToString()))
                                 return ValidationResult.Success;
@@ -156,7 +156,7 @@ namespace Wrench_DataContract.Utilities
                 {
                     return new ValidationResult("Cannot Validate property '" + validationContext.DisplayName +
                         "', OPERATION_ID property is not defined in the class '" +
-                        validationContext.ObjectType.FullName + "'.", ErMesg);
+                        validationContext.ObjectType.FullName + "'.", memberNames);
                 }
             }
             else
@@ -166,7 +166,7 @@ namespace Wrench_DataContract.Utilities
                 if (value != null && !String.IsNullOrEmpty(value.ToString()))
                     return ValidationResult.Success;
             }
-            return new ValidationResult("Property '" + validationContext.DisplayName + "' is Mandatory.", ErMesg);
+            return new ValidationResult("Property '" + validationContext.DisplayName + "' is Mandatory.", memberNames);
         }
     }
 
@@ -259,8 +259,7 @@ namespace Wrench_DataContract.Utilities
                                 result = false;
                                 foreach (var validationResult in nestedResults)
                                 {
-                                    var property1 = property;
-                                    results.Add(new ValidationResult(validationResult.ErrorMessage, validationResult.MemberNames.Select(x => property1.Name + "." + x)));
+                                    results.Add(new ValidationResult(validationResult.ErrorMessage, validationResult.MemberNames.Select(x => property.Name + "." + x)));
                                 }
                             }
                         }
@@ -274,8 +273,7 @@ namespace Wrench_DataContract.Utilities
                         result = false;
                         foreach (var validationResult in nestedResults)
                         {
-                            var property1 = property;
-                            results.Add(new ValidationResult(validationResult.ErrorMessage, validationResult.MemberNames.Select(x => property1.Name + "." + x)));
+                            results.Add(new ValidationResult(validationResult.ErrorMessage, validationResult.MemberNames.Select(x => property.Name + "." + x)));
                         }
                     }
                 }
