@@ -233,8 +233,7 @@ namespace Wrench_DataContract.Document
         {
             // The set exists only to borrow the default comparer for Tuple<int,int>, which
             // compares item by item. (5,1) sorts before (5,2), and both sort before (6,0).
-            SortedSet<Tuple<int, int>> myComparer = new SortedSet<Tuple<int, int>>();
-            return myComparer.Comparer.Compare(new Tuple<int, int>(USER_ID, MAIL_MODE), new Tuple<int, int>(other.USER_ID, other.MAIL_MODE));
+            return new SortedSet<Tuple<int, int>>().Comparer.Compare(new Tuple<int, int>(USER_ID, MAIL_MODE), new Tuple<int, int>(other.USER_ID, other.MAIL_MODE));
         }
     }
     /// <summary>
