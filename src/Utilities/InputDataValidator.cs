@@ -77,9 +77,9 @@ namespace Wrench_DataContract.Utilities
             set { _mappedTableName = value; }
         }
 
-        public DataSetTableAttribute(string MappedColumnName)
+        public DataSetTableAttribute(string MappedTableName)
         {
-            _mappedTableName = MappedColumnName;
+            _mappedTableName = MappedTableName;
         }
     }
 
