@@ -19,22 +19,22 @@ namespace Wrench_DataContract.RiskManagement
         /// </summary>
         [DataMember]
         [IsMandatory(new int[] {
-            (int)Operation.UpdateRiskCauseAnalysis,
-            (int)Operation.DeleteRiskCauseAnalysis
+            Operation.UpdateRiskCauseAnalysis,
+            Operation.DeleteRiskCauseAnalysis
         })]
         [DataSetColumn("RISK_CAUSE_ANALYSIS_ID")]
         public int? RISK_CAUSE_ANALYSIS_ID { get; set; }
 
         [DataMember]
         [IsMandatory(new int[] {
-            (int)Operation.InsertRiskCauseAnalysis
+            Operation.InsertRiskCauseAnalysis
         })]
         [DataSetColumn("RISK_ID")]
         public int? RISK_ID { get; set; }
 
         [DataMember]
         [IsMandatory(new int[] {
-            (int)Operation.InsertRiskCauseAnalysis
+            Operation.InsertRiskCauseAnalysis
         })]
         [DataSetColumn("RISK_CAUSE_ID")]
         public int? RISK_CAUSE_ID { get; set; }

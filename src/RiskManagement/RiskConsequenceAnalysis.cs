@@ -19,22 +19,22 @@ namespace Wrench_DataContract.RiskManagement
         /// </summary>
         [DataMember]
         [IsMandatory(new int[] {
-            (int)Operation.UpdateRiskConsequenceAnalysis,
-            (int)Operation.DeleteRiskConsequenceAnalysis
+            Operation.UpdateRiskConsequenceAnalysis,
+            Operation.DeleteRiskConsequenceAnalysis
         })]
         [DataSetColumn("RISK_CONSEQUENCE_ANALYSIS_ID")]
         public int? RISK_CONSEQUENCE_ANALYSIS_ID { get; set; }
 
         [DataMember]
         [IsMandatory(new int[] {
-            (int)Operation.InsertRiskConsequenceAnalysis
+            Operation.InsertRiskConsequenceAnalysis
         })]
         [DataSetColumn("RISK_ID")]
         public int? RISK_ID { get; set; }
 
         [DataMember]
         [IsMandatory(new int[] {
-            (int)Operation.InsertRiskConsequenceAnalysis
+            Operation.InsertRiskConsequenceAnalysis
         })]
         [DataSetColumn("RISK_CONSEQUENCE_ID")]
         public int? RISK_CONSEQUENCE_ID { get; set; }

@@ -15,22 +15,22 @@ namespace Wrench_DataContract.RiskManagement
         /// Required only to update or delete, along with the next two fields.
         /// </summary>
         [IsMandatory(new int[] {
-            (int)Operation.UpdateRiskObjects,
-            (int)Operation.DeleteRiskObjects
+            Operation.UpdateRiskObjects,
+            Operation.DeleteRiskObjects
         })]
 
         public int? RISK_ID { get; set; }
 
         [IsMandatory(new int[] {
-            (int)Operation.UpdateRiskObjects,
-            (int)Operation.DeleteRiskObjects
+            Operation.UpdateRiskObjects,
+            Operation.DeleteRiskObjects
         })]
 
         public int? OBJECT_TYPE { get; set; }
 
         [IsMandatory(new int[] {
-            (int)Operation.UpdateRiskObjects,
-            (int)Operation.DeleteRiskObjects
+            Operation.UpdateRiskObjects,
+            Operation.DeleteRiskObjects
         })]
 
         public int? OBJECT_ID { get; set; }
